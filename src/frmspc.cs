@@ -81,10 +81,12 @@ namespace Converter
         private DevExpress.XtraEditors.SimpleButton btn7;
         private DevExpress.XtraEditors.SimpleButton btn10;
         private System.Windows.Forms.ListBox pg;
-        private System.Windows.Forms.ComboBox drf;
+        private System.Windows.Forms.ComboBox drifrompen;
         private System.Windows.Forms.ListBox procn;
         private System.Windows.Forms.ListBox yg;
         private System.Windows.Forms.ListBox dbl;
+        private System.Windows.Forms.ListBox mi;
+        private System.Windows.Forms.ListBox lblbrandname;
         private System.Windows.Forms.Timer timer1;
         private DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider dxValidationProvider1;
         private DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider dxValidationProvider2;
