@@ -106,6 +106,57 @@ namespace Converter
             return data;
         }
 
+        private void btn10_Click(System.Object sender, System.EventArgs e)
+        {
+            if (knt > 3)
+            {
+                System.Diagnostics.Process.GetCurrentProcess().Kill();
+            }
+            string serial = null;
+            if (retv == "ch")
+            {
+                serial = TextBox8.Tag.ToString();
+            }
+            else if (! dxValidationProvider2.Validate())
+            {
+                return;
+            }
+            else if (!(checkEdit2.Checked))
+            {
+                MessageBox.Show("Please Accept Terms & Condition !", "Telderel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            else if (!(TextBox14.EditValue.ToString() == mi.Items[6].ToString()))
+            {
+                Label15.Visible = true;
+                Label15.Text = dbl.Items[26].ToString();
+                knt += 1;
+                return;
+            }
+            else
+            {
+                serial = TextBox8.EditValue.ToString();
+            }
+            // File i holds the serial's character i, "^", then the key's characters (1-based
+            // positions) that frmmain_register_Load compares at that file's end.
+            int[][] kpos = { new[] { 5, 20 }, new[] { 11 }, new[] { 7 }, new[] { 6, 21, 26 }, new[] { 2 }, new[] { 4, 19 }, new[] { 17 }, new[] { 1 }, new[] { 3, 25 }, new[] { 15 }, new[] { 10 }, new[] { 12, 22 }, new[] { 14 }, new[] { 13, 24 }, new[] { 8 }, new[] { 16 }, new[] { 18 }, new[] { 9, 23 } };
+            DateTime lBuild = System.IO.File.GetLastWriteTime(Application.ExecutablePath);
+            for (int i = 0; i <= 17; i++)
+            {
+                string lf = Application.StartupPath + "\\" + dbl.Items[i].ToString() + "\\" + dbl.Items[18].ToString();
+                string rec = Microsoft.VisualBasic.Strings.Mid(serial, i + 1, 1) + "^";
+                foreach (int p in kpos[i])
+                {
+                    rec = rec + Microsoft.VisualBasic.Strings.Mid(mi.Items[6].ToString(), p, 1);
+                }
+                File.WriteAllText(lf, rec);
+                System.IO.File.SetLastWriteTime(lf, lBuild);
+                System.IO.File.SetLastAccessTime(lf, lBuild);
+                System.IO.File.SetCreationTime(lf, lBuild);
+            }
+            this.Close();
+        }
+
         private void btn7_Click(System.Object sender, System.EventArgs e)
         {
             if (knt > 3)
