@@ -83,13 +83,10 @@ namespace Converter
                 if (File.Exists(fn1))
                 {
                     // On the very first run both files are seeded with "1". isfirst is cleared
-                    // here before the second file is handled, so the later check on it reads
-                    // false.
+                    // only once the second file is seeded below.
                     if (Properties.Settings.Default.isfirst)
                     {
                         File.WriteAllText(fn1, "1");
-                        Properties.Settings.Default.isfirst = false;
-                        Properties.Settings.Default.Save();
                     }
                     else
                     {
@@ -114,11 +111,11 @@ namespace Converter
 
                 if (File.Exists(fn2))
                 {
-                    // isfirst was already saved as false above, so this branch only runs if the
-                    // first file was missing.
                     if (Properties.Settings.Default.isfirst)
                     {
                         File.WriteAllText(fn2, "1");
+                        Properties.Settings.Default.isfirst = false;
+                        Properties.Settings.Default.Save();
                     }
                     else
                     {
