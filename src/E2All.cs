@@ -26,10 +26,11 @@ namespace Converter
             String iostr = instr;
            
             string curstring = "";
-            // The extra space makes sure the last token is flushed. Without it, a match still
-            // pending when the loop ends would be lost. That space is emitted and then removed
-            // again by the Trim below.
-            string inpstring = instr + " ";
+            // The five extra spaces make sure the last token is flushed. Without them, a match
+            // still pending when the loop ends would be lost, and so would a run of unknown
+            // characters that has not yet reached its fifth miss. The spaces are emitted and then
+            // removed again by the Trim below.
+            string inpstring = instr + "     ";
             string outstring = "";
             int emptycount = 0;
             // The loop index is moved backwards inside the body (i -= 1, i -= 4), so characters
@@ -58,9 +59,10 @@ namespace Converter
                 }
                 else if (curstring == "\n")
                 {
-                    // A line feed is dropped from the output. It ends the current token, but
-                    // emptycount is not reset, so the match state carries over to the next
-                    // character.
+                    // A line feed is copied through as well, so a carriage return and line feed
+                    // pair stays a line break. It ends the current token, but emptycount is not
+                    // reset, so the match state carries over to the next character.
+                    outstring += "\n";
                     curstring = "";
                 }
                 else
@@ -379,7 +381,7 @@ namespace Converter
             }
             else if (istr == "khrai")
             {
-                str = "ख्राइ";
+                str = "ख्रै";
 
             }
             else if (istr == "khro")
@@ -3518,7 +3520,11 @@ namespace Converter
                 str = "श्रू";
 
             }
+            else if (istr == "Sre")
+            {
+                str = "श्रे";
 
+            }
             else if (istr == "Srai")
             {
                 str = "श्रै";
@@ -7216,10 +7222,9 @@ namespace Converter
             String second = tosecond(str);
             char[] fchars = first.ToCharArray();
             char[] schars = second.ToCharArray();
-            // The array has a fixed capacity of 500 slots. 2 + 2 × length entries are written, so
-            // words longer than 249 characters overflow it. Slots that are never written stay
-            // null, and Distinct keeps one null among the results.
-            string[] result = new string[500];
+            // The array holds exactly the 2 + 2 × length entries that are written, so every slot
+            // is filled whatever the word's length.
+            string[] result = new string[2 + 2 * first.Length];
             result[0] = first;
             result[1] = second;
             int count = 2;

@@ -98,6 +98,8 @@ namespace Converter
                 aStream = aResponse.GetResponseStream();
                 aStreamIO = new System.IO.StreamReader(aStream);
                 data = aStreamIO.ReadToEnd();
+                aStreamIO.Close();
+                aResponse.Close();
             }
             catch (Exception)
             {

@@ -25,17 +25,19 @@ namespace Converter.Tests
         }
 
         [Fact]
-        public void Charconvert_keeps_spaces_and_carriage_returns_drops_line_feeds_and_marks_unknown_runs()
+        public void Charconvert_keeps_spaces_and_line_breaks_and_marks_each_unknown_character()
         {
-            Assert.Equal("नम् अस्ते\rक ‘‘", E2All.charconvert("nam aste\r\nka qqqqq"));
+            Assert.Equal("नम् अस्ते\r\nक ‘‘‘‘‘", E2All.charconvert("nam aste\r\nka qqqqq"));
+            Assert.Equal("क‘", E2All.charconvert("ka."));
         }
 
         [Fact]
         public void Swap_permute_and_Reswap_give_the_vowel_length_variants()
         {
-            string[] variants = E2All.permute(E2All.Swap("kamal")).Where(v => v != null).Select(E2All.Reswap).ToArray();
+            string[] variants = E2All.permute(E2All.Swap("kamal")).Select(E2All.Reswap).ToArray();
 
             Assert.Equal(new[] { "kamal", "kaamaal", "kamaal", "kaamal" }, variants);
+            Assert.Single(E2All.permute(new string('k', 250)));
         }
 
         [Fact]
