@@ -23,8 +23,6 @@ namespace Converter
         /// </summary>
         public static String charconvert(String instr)
         {
-            String iostr = instr;
-           
             string curstring = "";
             // The five extra spaces make sure the last token is flushed. Without them, a match
             // still pending when the loop ends would be lost, and so would a run of unknown
@@ -141,12 +139,9 @@ namespace Converter
                     }
                 }
             }
-            instr = outstring;
-            // The trimming removes both the space appended above and any leading or trailing
+            // The trimming removes both the spaces appended above and any leading or trailing
             // whitespace in the input.
-            instr =instr.Trim();
-            iostr = instr;
-            return iostr;
+            return outstring.Trim();
         }
 
         /// <summary>
@@ -7412,9 +7407,7 @@ namespace Converter
             string result = "";
             try
             {
-                // Declared as dynamic, so the member calls on http are bound at runtime through
-                // the C# runtime binder rather than checked at compile time.
-                dynamic http = (HttpWebRequest)WebRequest.Create(url);
+                var http = (HttpWebRequest)WebRequest.Create(url);
                 http.ContentType = "text/json";
                 http.Method = "POST";
                 // The writer is disposed before GetResponse is called, which flushes and closes
@@ -7422,8 +7415,7 @@ namespace Converter
                 // not send the data that was written.
                 using (var streamWriter = new StreamWriter(http.GetRequestStream()))
                 {
-                    string json = Convert.ToString(jsonData);
-                    streamWriter.Write(json);
+                    streamWriter.Write(jsonData);
                 }
                 HttpWebResponse response = (HttpWebResponse)http.GetResponse();
                 var httpResponse = response.GetResponseStream();

@@ -226,7 +226,7 @@ namespace Converter
             // No page opens unless a purchase address is configured.
             if (Properties.Settings.Default.Buy_btn != "")
             {
-                System.Diagnostics.Process.Start(Properties.Settings.Default.Buy_btn.ToString());
+                System.Diagnostics.Process.Start(Properties.Settings.Default.Buy_btn);
             }
         }
 
